@@ -26,9 +26,8 @@ namespace CustomAggregateFunction
 
             // Grouping by Subject puts both "Dogs are cool" rows together, totalling 7000 seconds.
             RadGroupDescription g1 = new RadGroupDescription("Subject");
-            // This is the plain SumFunction, so group footers show raw second counts, not time
-            // text.
-            SumFunction sumFunction = new SumFunction("Seconds", "Seconds", "Total seconds");
+            // TimeSumFunction sums the seconds, so group footers show the total as h:m:s time text.
+            SumFunction sumFunction = new TimeSumFunction("Seconds", "Seconds", "Total seconds");
             g1.AggregateFunctions.Add(sumFunction);
             RadGridView1.GroupDescriptions.Add(g1);
 
