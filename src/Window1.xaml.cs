@@ -1,9 +1,4 @@
 using System.Windows;
-using System.Windows.Automation;
-using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
-using CustomAggregateFunction;
 using Telerik.Windows.Data;
 
 namespace CustomAggregateFunction
