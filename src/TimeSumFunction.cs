@@ -39,7 +39,7 @@ namespace CustomAggregateFunction
             // The base result may be boxed as any numeric type, hence the Convert before
             // formatting.
             AggregateResult result = base.Calculate(targetGroup);
-            result.Value = GetTime((Convert.ToDecimal(result.Value, CultureInfo.CurrentCulture)));
+            result.Value = GetTime(Convert.ToDecimal(result.Value, CultureInfo.CurrentCulture));
             return result;
         }
     }
